@@ -74,6 +74,11 @@ namespace PriroDor.Tests {
             string answer = Post("admin/addProduct.aspx", new System.Collections.Specialized.NameValueCollection { { "Name", "Oak door" }, { "Value", "oak" }, { "price", "120" }, { "stock", "4" }, { "warranty", "2 years" }, { "category", category } });
             Xunit.Assert.Contains("Oak door", answer);
             Xunit.Assert.Contains(category, answer);
+            System.Net.WebClient soap = new System.Net.WebClient();
+            soap.Headers["Content-Type"] = "text/xml; charset=utf-8";
+            soap.Headers["SOAPAction"] = "\"http://tempuri.org/insertCategory\"";
+            string reply = soap.UploadString("http://127.0.0.1:8081/addCategory.asmx", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><insertCategory xmlns=\"http://tempuri.org/\"><Body xmlns:d=\"http://schemas.datacontract.org/2004/07/PriroDor.addCategoryServiceReference1\"><d:CategoryId>2</d:CategoryId><d:CategoryName>" + category + "</d:CategoryName></Body></insertCategory></s:Body></s:Envelope>");
+            Xunit.Assert.Contains("<insertCategoryResponse xmlns=\"http://tempuri.org/\">", reply);
         }
 
         [Xunit.Theory]

@@ -19,7 +19,7 @@ namespace PriroDor.addCategoryServiceReference1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="insertCategory", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="insertCategoryResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class insertCategoryResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
